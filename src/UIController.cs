@@ -63,7 +63,7 @@ public class UIController : Singleton<UIController>
     {
         panelStart.SetActive(false);
         panelSelectLevel.SetActive(true);
-        panelSelectLevel.gameObject.GetComponent<SelectLevel>().ChangedButton();
+        panelSelectLevel.GetComponent<SelectLevel>().ChangedButton();
     }
 
     public void ShowPaneSelectLevel(GameObject go)
@@ -71,7 +71,7 @@ public class UIController : Singleton<UIController>
         panelSelectLevel.SetActive(true);
         panelPlay.SetActive(false);
         go.SetActive(false);
-        panelSelectLevel.gameObject.GetComponent<SelectLevel>().ChangedButton();
+        panelSelectLevel.GetComponent<SelectLevel>().ChangedButton();
     }
 
     public void SelectLevel(int map)

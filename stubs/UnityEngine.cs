@@ -14,7 +14,6 @@ public class GameObject
     public bool activeSelf;
     private List<MonoBehaviour> components = new();
     public GameObject(string name) { this.name = name; all.Add(this); }
-    public GameObject gameObject => this;
     public void SetActive(bool value) => activeSelf = value;
     public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
     public T AddComponent<T>() where T : MonoBehaviour, new() { var component = new T(); components.Add(component); Call(component, "Awake", null); return component; }
